@@ -1,0 +1,10 @@
+using UnityEngine;
+using Prime31;
+
+
+public enum MoPubLocationAwareness
+{
+	TRUNCATED,
+	DISABLED,
+	NORMAL
+}
